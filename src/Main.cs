@@ -30,6 +30,20 @@ namespace MelriVik
         [DllImport("advapi32.dll", EntryPoint = "AdjustTokenPrivileges")]
         private static extern bool AdjustTokenPrivileges(IntPtr TokenHandle, bool DisableAllPrivileges, ref TOKEN_PRIVILEGES NewState, Int32 BufferLength, IntPtr PreviouState, IntPtr ReturnLength);
 
+        [StructLayout(LayoutKind.Sequential, Pack = 4)]
+        private struct LUID_AND_ATTRIBUTES
+        {
+            public long Luid;
+            public int Attributes;
+        }
+
+        [StructLayout(LayoutKind.Sequential, Pack = 4)]
+        private struct TOKEN_PRIVILEGES
+        {
+            public int PrivilegeCount;
+            public LUID_AND_ATTRIBUTES Privileges;
+        }
+
         string ERROR = "";
         private bool DesktopThemesFlag;
         private bool AeroShakeFlag;

@@ -901,97 +901,97 @@ namespace MelriVik
                         switch (LeftProgramList.SelectedIndex)
                         {
                             case 0:
-                                rkey34.SetValue("Start_JumpListItems", 0);
+                                rkey34.SetValue("Start_MinMFU", 0);
                                 break;
                             case 1:
-                                rkey34.SetValue("Start_JumpListItems", 1);
+                                rkey34.SetValue("Start_MinMFU", 1);
                                 break;
                             case 2:
-                                rkey34.SetValue("Start_JumpListItems", 2);
+                                rkey34.SetValue("Start_MinMFU", 2);
                                 break;
                             case 3:
-                                rkey34.SetValue("Start_JumpListItems", 3);
+                                rkey34.SetValue("Start_MinMFU", 3);
                                 break;
                             case 4:
-                                rkey34.SetValue("Start_JumpListItems", 4);
+                                rkey34.SetValue("Start_MinMFU", 4);
                                 break;
                             case 5:
-                                rkey34.SetValue("Start_JumpListItems", 5);
+                                rkey34.SetValue("Start_MinMFU", 5);
                                 break;
                             case 6:
-                                rkey34.SetValue("Start_JumpListItems", 6);
+                                rkey34.SetValue("Start_MinMFU", 6);
                                 break;
                             case 7:
-                                rkey34.SetValue("Start_JumpListItems", 7);
+                                rkey34.SetValue("Start_MinMFU", 7);
                                 break;
                             case 8:
-                                rkey34.SetValue("Start_JumpListItems", 8);
+                                rkey34.SetValue("Start_MinMFU", 8);
                                 break;
                             case 9:
-                                rkey34.SetValue("Start_JumpListItems", 9);
+                                rkey34.SetValue("Start_MinMFU", 9);
                                 break;
                             case 10:
-                                rkey34.SetValue("Start_JumpListItems", 10);
+                                rkey34.SetValue("Start_MinMFU", 10);
                                 break;
                             case 11:
-                                rkey34.SetValue("Start_JumpListItems", 11);
+                                rkey34.SetValue("Start_MinMFU", 11);
                                 break;
                             case 12:
-                                rkey34.SetValue("Start_JumpListItems", 12);
+                                rkey34.SetValue("Start_MinMFU", 12);
                                 break;
                             case 13:
-                                rkey34.SetValue("Start_JumpListItems", 13);
+                                rkey34.SetValue("Start_MinMFU", 13);
                                 break;
                             case 14:
-                                rkey34.SetValue("Start_JumpListItems", 14);
+                                rkey34.SetValue("Start_MinMFU", 14);
                                 break;
                             case 15:
-                                rkey34.SetValue("Start_JumpListItems", 15);
+                                rkey34.SetValue("Start_MinMFU", 15);
                                 break;
                             case 16:
-                                rkey34.SetValue("Start_JumpListItems", 16);
+                                rkey34.SetValue("Start_MinMFU", 16);
                                 break;
                             case 17:
-                                rkey34.SetValue("Start_JumpListItems", 17);
+                                rkey34.SetValue("Start_MinMFU", 17);
                                 break;
                             case 18:
-                                rkey34.SetValue("Start_JumpListItems", 18);
+                                rkey34.SetValue("Start_MinMFU", 18);
                                 break;
                             case 19:
-                                rkey34.SetValue("Start_JumpListItems", 19);
+                                rkey34.SetValue("Start_MinMFU", 19);
                                 break;
                             case 20:
-                                rkey34.SetValue("Start_JumpListItems", 20);
+                                rkey34.SetValue("Start_MinMFU", 20);
                                 break;
                             case 21:
-                                rkey34.SetValue("Start_JumpListItems", 21);
+                                rkey34.SetValue("Start_MinMFU", 21);
                                 break;
                             case 22:
-                                rkey34.SetValue("Start_JumpListItems", 22);
+                                rkey34.SetValue("Start_MinMFU", 22);
                                 break;
                             case 23:
-                                rkey34.SetValue("Start_JumpListItems", 23);
+                                rkey34.SetValue("Start_MinMFU", 23);
                                 break;
                             case 24:
-                                rkey34.SetValue("Start_JumpListItems", 24);
+                                rkey34.SetValue("Start_MinMFU", 24);
                                 break;
                             case 25:
-                                rkey34.SetValue("Start_JumpListItems", 25);
+                                rkey34.SetValue("Start_MinMFU", 25);
                                 break;
                             case 26:
-                                rkey34.SetValue("Start_JumpListItems", 26);
+                                rkey34.SetValue("Start_MinMFU", 26);
                                 break;
                             case 27:
-                                rkey34.SetValue("Start_JumpListItems", 27);
+                                rkey34.SetValue("Start_MinMFU", 27);
                                 break;
                             case 28:
-                                rkey34.SetValue("Start_JumpListItems", 28);
+                                rkey34.SetValue("Start_MinMFU", 28);
                                 break;
                             case 29:
-                                rkey34.SetValue("Start_JumpListItems", 29);
+                                rkey34.SetValue("Start_MinMFU", 29);
                                 break;
                             case 30:
-                                rkey34.SetValue("Start_JumpListItems", 30);
+                                rkey34.SetValue("Start_MinMFU", 30);
                                 break;
                         }
                         rkey34.Close();

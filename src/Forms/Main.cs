@@ -11,6 +11,11 @@ namespace MelriVik
     {
         #region Functions
 
+        private void Main_Load(object sender, EventArgs e)
+        {
+            buttonD_Click(sender, e);
+        }
+
         private void buttonD_Click(object sender, EventArgs e)
         {
             DSK.Visible = true;

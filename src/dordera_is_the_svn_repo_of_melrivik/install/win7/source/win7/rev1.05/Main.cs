@@ -1260,7 +1260,7 @@ namespace MelriVik
 			this.RightPicture.TabIndex = 69;
 			this.RightPicture.SelectedIndexChanged += new System.EventHandler(this.RightPicture_SelectedIndexChanged);
 			this.RightPicture.MouseEnter += new System.EventHandler(this.RightPicture_MouseEnter);
-			this.RightPicture.MouseLeave += new System.EventHandler(this.RightPicture_MouseEnter);
+			this.RightPicture.MouseLeave += new System.EventHandler(this.RightPicture_MouseLeave);
 			// 
 			// RightDocument
 			// 
