@@ -168,8 +168,10 @@ namespace MelriVik
                             reg1 = Registry.ClassesRoot.OpenSubKey("CLSID\\{20D04FE0-3AEA-1069-A2D8-08002B30309D}\\shell", true);
                             if (reg1 != null)
                             {
-                                if (Registry.ClassesRoot.OpenSubKey("CLSID\\{20D04FE0-3AEA-1069-A2D8-08002B30309D}\\shell\\cleanmgr") != null)
+                                reg2 = Registry.ClassesRoot.OpenSubKey("CLSID\\{20D04FE0-3AEA-1069-A2D8-08002B30309D}\\shell\\cleanmgr");
+                                if (reg2 != null)
                                 {
+                                    reg2.Close();
                                     reg1.DeleteSubKeyTree("cleanmgr");
                                 }
                                 reg1.Close();
@@ -199,8 +201,10 @@ namespace MelriVik
                             reg3 = Registry.ClassesRoot.OpenSubKey("CLSID\\{20D04FE0-3AEA-1069-A2D8-08002B30309D}\\shell", true);
                             if (reg3 != null)
                             {
-                                if (Registry.ClassesRoot.OpenSubKey("CLSID\\{20D04FE0-3AEA-1069-A2D8-08002B30309D}\\shell\\dfrgui") != null)
+                                reg4 = Registry.ClassesRoot.OpenSubKey("CLSID\\{20D04FE0-3AEA-1069-A2D8-08002B30309D}\\shell\\dfrgui");
+                                if (reg4 != null)
                                 {
+                                    reg4.Close();
                                     reg3.DeleteSubKeyTree("dfrgui");
                                 }
                                 reg3.Close();
@@ -230,8 +234,10 @@ namespace MelriVik
                             reg5 = Registry.ClassesRoot.OpenSubKey("CLSID\\{20D04FE0-3AEA-1069-A2D8-08002B30309D}\\shell", true);
                             if (reg5 != null)
                             {
-                                if (Registry.ClassesRoot.OpenSubKey("CLSID\\{20D04FE0-3AEA-1069-A2D8-08002B30309D}\\shell\\reboot") != null)
+                                reg6 = Registry.ClassesRoot.OpenSubKey("CLSID\\{20D04FE0-3AEA-1069-A2D8-08002B30309D}\\shell\\reboot");
+                                if (reg6 != null)
                                 {
+                                    reg6.Close();
                                     reg5.DeleteSubKeyTree("reboot");
                                 }
                                 reg5.Close();
@@ -1099,7 +1105,14 @@ namespace MelriVik
                                     string[] path = Directory.GetFiles("C:\\Windows\\Prefetch");
                                     foreach (string s in path)
                                     {
-                                        File.Delete(s);
+                                        try
+                                        {
+                                            File.Delete(s);
+                                        }
+                                        catch (IOException)
+                                        {
+                                            // 使用中のファイルは削除せずに残す
+                                        }
                                     }
                                 }
                             }
@@ -1128,7 +1141,14 @@ namespace MelriVik
                                     string[] path = Directory.GetFiles("C:\\Windows\\Prefetch\\ReadyBoot");
                                     foreach (string s in path)
                                     {
-                                        File.Delete(s);
+                                        try
+                                        {
+                                            File.Delete(s);
+                                        }
+                                        catch (IOException)
+                                        {
+                                            // 使用中のファイルは削除せずに残す
+                                        }
                                     }
                                 }
                             }
@@ -1427,12 +1447,16 @@ namespace MelriVik
                             reg3_5 = Registry.ClassesRoot.OpenSubKey("exefile\\shell", true);
                             if (reg3_5 != null)
                             {
-                                if (Registry.ClassesRoot.OpenSubKey("exefile\\shell\\LOW") != null)
+                                reg3_6 = Registry.ClassesRoot.OpenSubKey("exefile\\shell\\LOW");
+                                if (reg3_6 != null)
                                 {
+                                    reg3_6.Close();
                                     reg3_5.DeleteSubKeyTree("LOW");
                                 }
-                                if (Registry.ClassesRoot.OpenSubKey("exefile\\shell\\HIGH") != null)
+                                reg3_8 = Registry.ClassesRoot.OpenSubKey("exefile\\shell\\HIGH");
+                                if (reg3_8 != null)
                                 {
+                                    reg3_8.Close();
                                     reg3_5.DeleteSubKeyTree("HIGH");
                                 }
                                 reg3_5.Close();
