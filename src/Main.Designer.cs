@@ -523,8 +523,8 @@ namespace MelriVik
 			this.JumpListLabel.Size = new System.Drawing.Size(257, 12);
 			this.JumpListLabel.TabIndex = 40;
 			this.JumpListLabel.Text = "タスクバーボタンのジャンプリスト表示項目数";
-			this.JumpListLabel.MouseLeave += new System.EventHandler(this.JumpListLabelLabel_MouseLeave);
-			this.JumpListLabel.MouseEnter += new System.EventHandler(this.JumpListLabelLabel_MouseEnter);
+			this.JumpListLabel.MouseLeave += new System.EventHandler(this.JumpListLabel_MouseLeave);
+			this.JumpListLabel.MouseEnter += new System.EventHandler(this.JumpListLabel_MouseEnter);
 			// 
 			// Balloon
 			// 

@@ -114,8 +114,8 @@ namespace MelriVik
             IconVisibleFlag = true;
         }
 
-        private void JumpListLabelLabel_MouseEnter(Object sender, EventArgs e) { Explanation.Text = "ジャンプリストの表示項目数を設定します。"; }
-        private void JumpListLabelLabel_MouseLeave(Object sender, EventArgs e) { Explanation.Text = ""; }
+        private void JumpListLabel_MouseEnter(Object sender, EventArgs e) { Explanation.Text = "ジャンプリストの表示項目数を設定します。"; }
+        private void JumpListLabel_MouseLeave(Object sender, EventArgs e) { Explanation.Text = ""; }
 
         private void JumpList_MouseEnter(Object sender, EventArgs e) { Explanation.Text = "ジャンプリストの表示項目数です。"; }
         private void JumpList_MouseLeave(Object sender, EventArgs e) { Explanation.Text = ""; }
