@@ -22,7 +22,7 @@ namespace MelriVik
 			this.DesktopPreview = new System.Windows.Forms.CheckBox();
 			this.AeroSnap = new System.Windows.Forms.CheckBox();
 			this.AeroShake = new System.Windows.Forms.CheckBox();
-			this.B = new System.Windows.Forms.Label();
+			this.CoolSwitchTimesLabel = new System.Windows.Forms.Label();
 			this.CoolSwitchY = new System.Windows.Forms.ComboBox();
 			this.Reboot = new System.Windows.Forms.CheckBox();
 			this.Defrag = new System.Windows.Forms.CheckBox();
@@ -79,7 +79,7 @@ namespace MelriVik
 			this.Download = new System.Windows.Forms.ComboBox();
 			this.AppTimeout = new System.Windows.Forms.ComboBox();
 			this.AppTimeoutLabel = new System.Windows.Forms.Label();
-			this.group5 = new System.Windows.Forms.GroupBox();
+			this.groupExplanation = new System.Windows.Forms.GroupBox();
 			this.Explanation = new System.Windows.Forms.TextBox();
 			this.MENU = new System.Windows.Forms.Panel();
 			this.groupB = new System.Windows.Forms.GroupBox();
@@ -121,7 +121,7 @@ namespace MelriVik
 			this.groupSYS.SuspendLayout();
 			this.TA.SuspendLayout();
 			this.groupTA.SuspendLayout();
-			this.group5.SuspendLayout();
+			this.groupExplanation.SuspendLayout();
 			this.MENU.SuspendLayout();
 			this.groupB.SuspendLayout();
 			this.SuspendLayout();
@@ -199,7 +199,7 @@ namespace MelriVik
 			this.groupD.Controls.Add(this.DesktopPreview);
 			this.groupD.Controls.Add(this.AeroSnap);
 			this.groupD.Controls.Add(this.AeroShake);
-			this.groupD.Controls.Add(this.B);
+			this.groupD.Controls.Add(this.CoolSwitchTimesLabel);
 			this.groupD.Controls.Add(this.CoolSwitchY);
 			this.groupD.Controls.Add(this.Reboot);
 			this.groupD.Controls.Add(this.Defrag);
@@ -266,14 +266,14 @@ namespace MelriVik
 			this.AeroShake.MouseEnter += new System.EventHandler(this.AeroShake_MouseEnter);
 			this.AeroShake.CheckedChanged += new System.EventHandler(this.AeroShake_CheckedChanged);
 			// 
-			// B
+			// CoolSwitchTimesLabel
 			// 
-			this.B.AutoSize = true;
-			this.B.Location = new System.Drawing.Point(318, 384);
-			this.B.Name = "B";
-			this.B.Size = new System.Drawing.Size(17, 12);
-			this.B.TabIndex = 35;
-			this.B.Text = "×";
+			this.CoolSwitchTimesLabel.AutoSize = true;
+			this.CoolSwitchTimesLabel.Location = new System.Drawing.Point(318, 384);
+			this.CoolSwitchTimesLabel.Name = "CoolSwitchTimesLabel";
+			this.CoolSwitchTimesLabel.Size = new System.Drawing.Size(17, 12);
+			this.CoolSwitchTimesLabel.TabIndex = 35;
+			this.CoolSwitchTimesLabel.Text = "×";
 			// 
 			// CoolSwitchY
 			// 
@@ -1063,15 +1063,15 @@ namespace MelriVik
 			this.AppTimeoutLabel.MouseLeave += new System.EventHandler(this.AppTimeoutLabel_MouseLeave);
 			this.AppTimeoutLabel.MouseEnter += new System.EventHandler(this.AppTimeoutLabel_MouseEnter);
 			// 
-			// group5
+			// groupExplanation
 			// 
-			this.group5.Controls.Add(this.Explanation);
-			this.group5.Location = new System.Drawing.Point(16, 536);
-			this.group5.Name = "group5";
-			this.group5.Size = new System.Drawing.Size(528, 96);
-			this.group5.TabIndex = 10;
-			this.group5.TabStop = false;
-			this.group5.Text = " 詳　細 ";
+			this.groupExplanation.Controls.Add(this.Explanation);
+			this.groupExplanation.Location = new System.Drawing.Point(16, 536);
+			this.groupExplanation.Name = "groupExplanation";
+			this.groupExplanation.Size = new System.Drawing.Size(528, 96);
+			this.groupExplanation.TabIndex = 10;
+			this.groupExplanation.TabStop = false;
+			this.groupExplanation.Text = " 詳　細 ";
 			// 
 			// Explanation
 			// 
@@ -1591,7 +1591,7 @@ namespace MelriVik
 			this.Controls.Add(this.MENU);
 			this.Controls.Add(this.buttonMenu);
 			this.Controls.Add(this.SYS);
-			this.Controls.Add(this.group5);
+			this.Controls.Add(this.groupExplanation);
 			this.Controls.Add(this.buttonCancel);
 			this.Controls.Add(this.buttonOk);
 			this.Controls.Add(this.buttonOther);
@@ -1615,8 +1615,8 @@ namespace MelriVik
 			this.TA.ResumeLayout(false);
 			this.groupTA.ResumeLayout(false);
 			this.groupTA.PerformLayout();
-			this.group5.ResumeLayout(false);
-			this.group5.PerformLayout();
+			this.groupExplanation.ResumeLayout(false);
+			this.groupExplanation.PerformLayout();
 			this.MENU.ResumeLayout(false);
 			this.groupB.ResumeLayout(false);
 			this.groupB.PerformLayout();

@@ -144,7 +144,7 @@ namespace MelriVik
         private CheckBox StartMenuSpeed;
         private CheckBox Optimization;
         private IContainer components = null;
-        private GroupBox group5;
+        private GroupBox groupExplanation;
         private TextBox Explanation;
         private ComboBox Animation;
         private ComboBox CoolSwitchX;
@@ -160,7 +160,7 @@ namespace MelriVik
         private CheckBox FileFolder;
         private CheckBox FileExt;
         private CheckBox Assistant;
-        private Label B;
+        private Label CoolSwitchTimesLabel;
         private ComboBox CoolSwitchY;
         private CheckBox USB;
         private CheckBox ThumbnailSpeed;
